@@ -7,48 +7,8 @@ using ContextType = BLBehaviourLibraryPrehistoric.ContextType;
 /// Library of behaviour identifiers for the prehistoric enemies. Trees store these values as plain
 /// ints, so each number must stay fixed once trees use it.
 /// </summary>
-public class BLBehaviourLibraryPrehistoric : BehaveLibrary
+public partial class BLBehaviourLibraryPrehistoric : BehaveLibrary
 {
-	// Action Types
-	public enum ActionType
-	{
-		/// <summary>
-		/// Minus one marks that no action has run yet; Reset returns to it.
-		/// </summary>
-		Unknown = -1,
-		StartAnimation = 0,
-		StopAnimation = 1,
-		Wait = 2,
-		PlayDeathEffect = 3,
-		NotifyDeath = 4,
-		AdjustExperience = 5,
-		Destroy = 6,
-		RandomRotate = 7,
-		FlyRandomDirection = 8,
-		SeekPlayer = 9,
-		AttackPlayer = 10,
-		EvadePlayer = 11,
-		Fly = 12
-	}
-
-	// Decorator Types
-	public enum DecoratorType
-	{
-		/// <summary>
-		/// Decorators start at 1000 so their values never collide with action values when both are
-		/// written to the same last-ticked slot.
-		/// </summary>
-		Unknown = -1,
-		Duration = 1000,
-		WhileAlive = 1001,
-		WhileNotHit = 1002,
-		WhilePlayerIsNotInRange = 1003,
-		WhilePlayerIsInRange = 1004,
-		WhileHealthIsAbove = 1005,
-		WhileHealthIsBelow = 1006,
-		IfFlying = 1007
-	}
-
 	// Context Types
 	public enum ContextType
 	{

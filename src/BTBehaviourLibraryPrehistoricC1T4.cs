@@ -92,7 +92,7 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 			// throwing.
 			lastTickedAction = (BLBehaviourLibraryPrehistoric.ActionType)value;
 			// Shares one slot with the decorator setter, so LastTicked holds whichever of the two
-			// was set last. The decorator range starting at 1000 tells them apart.
+			// was set last. The decorator range starting at 18 tells them apart.
 			lastTicked = (int)lastTickedAction;
 		}
 	}

@@ -1,6 +1,6 @@
 using System;
 using Behave.Runtime;
-public class BLBehaviourLibraryPrehistoric
+public partial class BLBehaviourLibraryPrehistoric
 {
 /// <summary>
 /// Action ids run 1 to 17 and decorator ids 18 to 31, so the two sets never overlap and one int can
@@ -53,10 +53,6 @@ public enum DecoratorType
 	/// Unknown (31) is the upper bound IsDecorator accepts, so it counts as a decorator.
 	/// </summary>
 	Unknown = 31,
-}
-public enum ContextType
-{
-	Unknown = 0,
 }
 /// <summary>
 /// Priority values start at 0, and the output number in each name is the value plus one, e.g.
