@@ -6,14 +6,14 @@ namespace UnityEngine
 {
 	public static class Time
 	{
-		static readonly DateTime start = Process.GetCurrentProcess().StartTime;
+		static readonly DateTime start = Process.GetCurrentProcess().StartTime.ToUniversalTime();
 
 		/// <summary>
 		/// Seconds since the game started.
 		/// </summary>
 		public static float time
 		{
-			get { return (float)(DateTime.Now - start).TotalSeconds; }
+			get { return (float)(DateTime.UtcNow - start).TotalSeconds; }
 		}
 	}
 }
