@@ -123,7 +123,7 @@ public partial class BTBehaviourLibraryPrehistoricC1T4 : Behave.Runtime.Tree
 	{
 		get
 		{
-			// Encoded name of the tree. ToString returns the same text, so logs show this name.
+			// Name of the tree. ToString returns the same text, so logs show this name.
 			return "FLYING.BatBehaviour";
 		}
 	}
